@@ -1,7 +1,7 @@
 internal static partial class ThisAssembly
 {
     /// <summary>
-    /// Declared here, beside the generated partial holding the version constants.
+    /// The root namespace of the assembly.
     /// </summary>
     internal const string RootNamespace = "Hypnonema.Shared";
 }
